@@ -12,8 +12,8 @@ public class ChangeScene : MonoBehaviour
     /// LoadScene replaces the current scene, so objects in it, including PlayerMoney and its
     /// balance, are discarded unless kept some other way.
     /// </summary>
-    public void ChangeToScene(int changeTheScene)
+    public void ChangeToScene(int sceneBuildIndex)
     {
-        SceneManager.LoadScene(changeTheScene);
+        SceneManager.LoadScene(sceneBuildIndex);
     }
 }
